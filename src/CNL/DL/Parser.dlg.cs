@@ -1,5 +1,3 @@
-using GPLEX;
-using COMN;
 using CogniPy;
 
 namespace CogniPy.CNL.DL {

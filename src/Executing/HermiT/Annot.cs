@@ -64,11 +64,11 @@ namespace CogniPy.Executing.HermiT
                 string elCnl = reasoner.TheAccessObject.CnlFromUri(element.getURI(), elType);
 
                 var annotType = reasoner.GetTypeOfNode(context, annotation);
-                string annotCnl = reasoner.TheAccessObject.CnlFromUri(element.getURI(), annotType);
+                string annotCnl = reasoner.TheAccessObject.CnlFromUri(annotation.getURI(), annotType);
 
                 var defaultVal = defaultValue.lex(this, context);
 
-                var annotVal = reasoner.TheAccessObject.GetAnnotationValue(elCnl, annotation, defaultVal, null);
+                var annotVal = reasoner.TheAccessObject.GetAnnotationValue(elCnl, annotCnl, defaultVal, null);
 
                 var resuktStr = result.lex(this, context);
 
