@@ -23,11 +23,8 @@ namespace Tools
         protected YyParser()
         {
             foreach (var method in GetType().GetMethods(BindingFlags.Public | BindingFlags.Static))
-            {
-                var factory = (Factory)Delegate.CreateDelegate(typeof(Factory), method, false);
-                if (factory != null && method.Name.EndsWith(FactorySuffix))
+                if (method.Name.EndsWith(FactorySuffix) && Delegate.CreateDelegate(typeof(Factory), method, false) is Factory factory)
                     factories[method.Name.Substring(0, method.Name.Length - FactorySuffix.Length)] = factory;
-            }
         }
 
         /// <summary>The grammar's action for a node just built; null keeps the node.</summary>

@@ -19,12 +19,12 @@ namespace CogniPy.Executing.HermiT
     /// </summary>
     public class AccessObject
     {
-        readonly Dictionary<(string, string), string> annotations;
+        readonly IDictionary<(string Entity, string Annotation), string> annotations;
 
         /// <param name="annotations">The text of each annotation, by entity name and annotation name.</param>
         public AccessObject(IDictionary<(string Entity, string Annotation), string> annotations)
         {
-            this.annotations = new Dictionary<(string, string), string>(annotations);
+            this.annotations = annotations;
         }
 
         /// <summary>
