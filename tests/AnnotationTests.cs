@@ -61,6 +61,11 @@ namespace Tests
                 context.getEnv().bind(Result, NodeFactory.createLiteral(expected));
                 Assert.Equal(matches, Call(context, Onto + "Cat", NodeFactory.createURI(Onto + "Comment"), NodeFactory.createLiteral("none")));
             }
+
+            // No text and no default: the test fails.
+            var noText = Context((Onto + "Comment", "AnnotationProperty"));
+            noText.getEnv().bind(Result, NodeFactory.createLiteral("An animal."));
+            Assert.False(Call(noText, Onto + "Dog", NodeFactory.createURI(Onto + "Comment"), NodeFactory.createVariable("?default")));
         }
 
         [Fact]

@@ -73,8 +73,8 @@ namespace CogniPy.Executing.HermiT
                 var resuktStr = result.lex(this, context);
 
                 // This uses a culture-sensitive, case-sensitive comparison of the annotation text
-                // against the lexical form of the bound result.
-                return string.Compare(annotVal.ToString(), resuktStr) == 0;
+                // against the lexical form of the bound result; with no text the test fails.
+                return annotVal != null && string.Compare(annotVal.ToString(), resuktStr) == 0;
             }
 
         }
